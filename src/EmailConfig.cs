@@ -24,10 +24,10 @@ namespace netportchecker
         public bool EnableEmailAlert { get; set; } = false;
 
         /// <summary>
-        /// A relative path, so it resolves against the current working directory. DatabaseHelper's
-        /// path uses the executable's folder, so the two files can end up in different places.
+        /// Resolved against the executable's folder, as DatabaseHelper's path is, so the settings
+        /// are found whatever folder the app is started from.
         /// </summary>
-        private static readonly string ConfigFilePath = "email_config.json";
+        private static readonly string ConfigFilePath = Path.Combine(Application.StartupPath, "email_config.json");
 
         /// <summary>
         /// Never throws and never returns null. A missing, unreadable or malformed file yields
