@@ -23,7 +23,7 @@ namespace netportchecker
     public class VersionChecker
     {
         // 版本检查URL
-        private const string VERSION_CHECK_URL = "http://version-check.example/version.json";
+        private const string VERSION_CHECK_URL = "https://version-check.example/version.json";
         
         // HTTP客户端
         private static readonly HttpClient httpClient = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
@@ -124,9 +124,9 @@ namespace netportchecker
                     {
                         try
                         {
-                            // 打开下载链接（仅限 http/https 网址）
+                            // 打开下载链接（仅限 https 网址）
                             if (!Uri.TryCreate(updateInfo.download_url, UriKind.Absolute, out Uri downloadUri) ||
-                                (downloadUri.Scheme != Uri.UriSchemeHttp && downloadUri.Scheme != Uri.UriSchemeHttps))
+                                downloadUri.Scheme != Uri.UriSchemeHttps)
                             {
                                 throw new UriFormatException(updateInfo.download_url);
                             }

@@ -16,7 +16,7 @@ namespace netportchecker.Tests
 
             Assert.NotNull(info);
             Assert.Equal("1.1.0.0", info.version);
-            Assert.Equal("http://version-check.example/netportchecker-1.1.0.0.zip", info.download_url);
+            Assert.Equal("https://version-check.example/netportchecker-1.1.0.0.zip", info.download_url);
             Assert.Equal(new DateTime(2026, 12, 1), info.release_date);
             Assert.True(VersionChecker.IsNewerVersion(VersionChecker.GetCurrentVersion(), info.version));
         }
