@@ -27,8 +27,8 @@ namespace netportchecker
             this.btnInitData = new System.Windows.Forms.Button();
             this.btnEmailConfig = new System.Windows.Forms.Button();
             this.textBox1 = new System.Windows.Forms.TextBox();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.dgvRules = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRules)).BeginInit();
             this.SuspendLayout();
             // 
             // btnInitData
@@ -60,25 +60,25 @@ namespace netportchecker
             this.textBox1.Size = new System.Drawing.Size(548, 21);
             this.textBox1.TabIndex = 2;
             // 
-            // dataGridView1
+            // dgvRules
             // 
-            this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.AllowUserToDeleteRows = false;
-            this.dataGridView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.dgvRules.AllowUserToAddRows = false;
+            this.dgvRules.AllowUserToDeleteRows = false;
+            this.dgvRules.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.dataGridView1.Location = new System.Drawing.Point(12, 43);
-            this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.ReadOnly = true;
-            this.dataGridView1.Size = new System.Drawing.Size(760, 406);
-            this.dataGridView1.TabIndex = 3;
+            this.dgvRules.Location = new System.Drawing.Point(12, 43);
+            this.dgvRules.Name = "dgvRules";
+            this.dgvRules.ReadOnly = true;
+            this.dgvRules.Size = new System.Drawing.Size(760, 406);
+            this.dgvRules.TabIndex = 3;
             // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 461);
-            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.dgvRules);
             this.Controls.Add(this.textBox1);
             this.Controls.Add(this.btnEmailConfig);
             this.Controls.Add(this.btnInitData);
@@ -86,7 +86,7 @@ namespace netportchecker
             this.Text = "端口映射检查";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.Load += new System.EventHandler(this.MainForm_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRules)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -97,6 +97,6 @@ namespace netportchecker
         private System.Windows.Forms.Button btnInitData;
         private System.Windows.Forms.Button btnEmailConfig;
         private System.Windows.Forms.TextBox textBox1;
-        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridView dgvRules;
     }
 }

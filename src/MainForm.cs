@@ -14,7 +14,7 @@ namespace netportchecker
         private void MainForm_Load(object sender, EventArgs e)
         {
             DatabaseHelper.InitializeDatabase();
-            dataGridView1.DataSource = DatabaseHelper.LoadData();
+            dgvRules.DataSource = DatabaseHelper.LoadData();
             textBox1.Text = Settings.Default.TextBoxContent;
             VersionChecker.CheckForUpdatesInBackground();
         }
@@ -22,7 +22,7 @@ namespace netportchecker
         private void btnInitData_Click(object sender, EventArgs e)
         {
             DataInitializer.InitializeData();
-            dataGridView1.DataSource = DatabaseHelper.LoadData();
+            dgvRules.DataSource = DatabaseHelper.LoadData();
         }
 
         private void btnEmailConfig_Click(object sender, EventArgs e)

@@ -33,7 +33,7 @@ namespace netportchecker.Tests
             using (MainForm form = new MainForm())
             {
                 form.Show();
-                DataGridView grid = Find<DataGridView>(form, "dataGridView1");
+                DataGridView grid = Find<DataGridView>(form, "dgvRules");
                 Assert.Equal("*64", Assert.Single(((DataTable)grid.DataSource).Rows.Cast<DataRow>())["id"]);
 
                 Button reset = Find<Button>(form, "btnInitData");
